@@ -2,6 +2,7 @@ using Microsoft.Web.WebView2.Core;
 using Microsoft.Web.WebView2.WinForms;
 using System;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -90,7 +91,7 @@ namespace BrariMex
             if (e.IsSuccess == true)
             {
                 urlBox.Text = webView21.Source.ToString();
-                refreshReloadBtn.BackgroundImage = Image.FromFile(@"C:\Users\User\Downloads\Azerium Icons\refresh_24dp_FFFFFF_FILL0_wght500_GRAD-25_opsz24.png");
+                refreshReloadBtn.BackgroundImage = Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Azerium Icons", "refresh_24dp_FFFFFF_FILL0_wght500_GRAD-25_opsz24.png"));
             }
         }
         private void CoreWebView2_NavigationStarting(object sender, CoreWebView2NavigationStartingEventArgs e)
@@ -134,7 +135,7 @@ namespace BrariMex
             }
 
 
-            refreshReloadBtn.BackgroundImage = Image.FromFile(@"C:\Users\User\Downloads\Azerium Icons\03-19-26-213_512.gif");
+            refreshReloadBtn.BackgroundImage = Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Azerium Icons", "03-19-26-213_512.gif"));
             refreshReloadBtn.BackgroundImageLayout = ImageLayout.Zoom;
         }
         private async Task StorageAzerium()
