@@ -14,6 +14,9 @@ namespace BrariMex
         public BrowserForm()
         {
             InitializeComponent();
+            AzeriumWebContextMenu.Items.Add("Geri", null, backMenuClickAzerium);
+            AzeriumWebContextMenu.Items.Add("İrəli", null, forwMenuClickAzerium);
+            AzeriumWebContextMenu.Items.Add("Yenilə", null, reloadMenuClickAzerium);
 
             this.webView21.CoreWebView2InitializationCompleted
                 += SucsessInitialization;

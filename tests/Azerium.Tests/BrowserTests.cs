@@ -184,4 +184,17 @@ public class BrowserTests : IDisposable
         Assert.Contains("Azerium", shown);
         Assert.Contains("1.0.0", shown);
     }
+
+    [Fact]
+    public void AzeriumMenuShowsItsItemsAndGoesBack()
+    {
+        PressEnter("urlBox", "example.com");
+        browser.ShowCustomContextMenu(100, 100);
+        var menu = Field<ContextMenuStrip>("AzeriumWebContextMenu");
+        Assert.True(menu.Visible);
+        Assert.Equal(new[] { "Geri", "İrəli", "Yenilə" }, menu.Items.Cast<ToolStripItem>().Select(i => i.Text));
+
+        menu.Items[0].PerformClick();
+        Assert.Equal(Home, Page);
+    }
 }
