@@ -54,7 +54,7 @@ namespace BrariMex
             e.Handled = true;
 
             // Mouse'un bulunduğu konumu bul
-            Point cursorPosition = this.PointToClient(Cursor.Position);
+            Point cursorPosition = webView21.PointToClient(Cursor.Position);
 
             // Context menu'yu göster
             contextMenuStrip1.Show(

@@ -144,8 +144,10 @@ public class BrowserTests : IDisposable
     public void RightClickShowsPageMenuWhoseItemsAct()
     {
         var menu = Field<ContextMenuStrip>("contextMenuStrip1");
-        Raise(browser.webView21, "OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, 10, 10, 0));
+        Cursor.Position = browser.webView21.PointToScreen(new System.Drawing.Point(200, 150));
+        Raise(browser.webView21, "OnMouseUp", new MouseEventArgs(MouseButtons.Right, 1, 200, 150, 0));
         Assert.True(menu.Visible);
+        Assert.Equal(Cursor.Position, menu.Location);
         Assert.Equal(new[] { "Geri", "İrəli", "Yenilə", "Sürətli Giriş", "Səhifə Mənbəyinə Baxın" }, menu.Items.Cast<ToolStripItem>().Select(i => i.Text));
 
         var quick = (ToolStripMenuItem)menu.Items[3];
