@@ -23,7 +23,7 @@ namespace Microsoft.Web.WebView2.WinForms
         public Uri Source
         {
             get => CoreWebView2?.Source == null ? null : new Uri(CoreWebView2.Source);
-            set => CoreWebView2.Navigate(value.ToString());
+            set => CoreWebView2.Navigate(value.AbsoluteUri);
         }
 
         public Task EnsureCoreWebView2Async(CoreWebView2Environment environment = null)
