@@ -4,6 +4,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
@@ -94,11 +95,13 @@ namespace BrariMex
             if (e.IsSuccess == true)
             {
                 urlBox.Text = webView21.Source.ToString();
+                refreshReloadBtn.BackgroundImage?.Dispose();
                 refreshReloadBtn.BackgroundImage = Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Azerium Icons", "refresh_24dp_FFFFFF_FILL0_wght500_GRAD-25_opsz24.png"));
             }
         }
         private void CoreWebView2_NavigationStarting(object sender, CoreWebView2NavigationStartingEventArgs e)
         {
+            string host = new Uri(e.Uri).Host;
             //Porn Sites Blocked
             string[] pornSites = {
                     "pornhub.com",
@@ -112,7 +115,7 @@ namespace BrariMex
 
             foreach (string pornSite in pornSites)
             {
-                if (e.Uri.Contains(pornSite))
+                if (host == pornSite || host.EndsWith("." + pornSite))
                 {
                     MessageBox.Show(
                         "Hörmətli İstifadəçi, Azerium Platformasında, 18+ Pornoqrafik Web Saytlarına Daxil Olmaq Mümkün Deyil. Çünki, Fentano Tərəfindən Sizi Pornoqrafik Saytlara Yönləndirişi Dayandırdı.",
@@ -130,7 +133,7 @@ namespace BrariMex
 
             foreach (string mapSite in mapsSitesInit)
             {
-                if (e.Uri.Contains(mapSite))
+                if (host == mapSite || host.EndsWith("." + mapSite))
                 {
                     this.MapsInfoPanel.Show();
                     this.LocationInfoTitleDesc.Text = mapSite + " Saytından Yerləşdiyiniz Ərazidə Filiallar var.";
@@ -138,6 +141,7 @@ namespace BrariMex
             }
 
 
+            refreshReloadBtn.BackgroundImage?.Dispose();
             refreshReloadBtn.BackgroundImage = Image.FromFile(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Azerium Icons", "03-19-26-213_512.gif"));
             refreshReloadBtn.BackgroundImageLayout = ImageLayout.Zoom;
         }
@@ -197,7 +201,7 @@ namespace BrariMex
                 e.Handled = true;
                 if (urlBox.Text.Contains("."))
                 {
-                    string uri = @"https://" + urlBox.Text;
+                    string uri = Regex.IsMatch(urlBox.Text, @"^[a-zA-Z][a-zA-Z0-9+.-]*://") ? urlBox.Text : @"https://" + urlBox.Text;
 
                     webView21.CoreWebView2.Navigate(uri);
                 }

@@ -105,6 +105,9 @@ public class BrowserTests : IDisposable
         Assert.Equal("https://example.com/news", Field<TextBox>("urlBox").Text);
         Assert.False(Field<Panel>("MapsInfoPanel").Visible);
 
+        PressEnter("urlBox", Field<TextBox>("urlBox").Text);
+        Assert.Equal("https://example.com/news", Page);
+
         PressEnter("urlBox", "example");
         Assert.Equal("https://example.com/news", Page);
     }
